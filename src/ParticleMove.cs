@@ -29,11 +29,9 @@ public class ParticleMove : MonoBehaviour
 			vel.y = vel.y - 5f*Time.deltaTime;
 			if (transform.position.y < 0)
 			{
-				int val;
-				Vector3 vector_;
-				vector_ = transform.position;
-				vector_.y = val = 0;
-				transform.position = vector_;
+				Vector3 position = transform.position;
+				position.y = 0;
+				transform.position = position;
 				// Bounce: reverse vertical speed and keep 90 percent of it.
 				vel.y = vel.y*(0.9f*-1);
 			}
