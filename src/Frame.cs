@@ -28,9 +28,8 @@ public class Frame : MonoBehaviour
 			particlesAppearanceCount += 0.1f;
 		else
 			particlesAppearanceCount -= 0.1f;
-		int i = default(int);
 		// A fractional count rounds up, e.g. 0.3 spawns one; zero or negative spawns none.
-		for (i = 0; i < particlesAppearanceCount; i = checked(i + 1))
+		for (int i = 0; i < particlesAppearanceCount; i = checked(i + 1))
 			UnityEngine.Object.Instantiate(particle);
 	}
 
