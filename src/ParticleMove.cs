@@ -33,7 +33,7 @@ public class ParticleMove : MonoBehaviour
 				position.y = 0;
 				transform.position = position;
 				// Bounce: reverse vertical speed and keep 90 percent of it.
-				vel.y = vel.y*(0.9f*-1);
+				vel.y = vel.y*-0.9f;
 			}
 			// Each particle counts itself every frame it lives, feeding the displayed total.
 			transform.localScale = transform.localScale*(1 - 1f*Time.deltaTime);
